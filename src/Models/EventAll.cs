@@ -18,7 +18,7 @@ namespace FenteNia.Sdk.Models {
     /// All event types in a single message (all fields optional).
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventAll : IAdditionalDataHolder, IParsable {
+    public partial class EventAll : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>CourtStatusChanged data.</summary>

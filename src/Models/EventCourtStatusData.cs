@@ -14,7 +14,7 @@ namespace FenteNia.Sdk.Models {
     /// Payload for CourtStatusChanged.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventCourtStatusData : IAdditionalDataHolder, IParsable {
+    public partial class EventCourtStatusData : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>Court identifier.</summary>

@@ -13,7 +13,7 @@ namespace FenteNia.Sdk.Models {
     /// Payload for GameDayStatusChanged.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventGameDayData : IAdditionalDataHolder, IParsable {
+    public partial class EventGameDayData : IAdditionalDataHolder, IParsable {
         /// <summary>Change action.</summary>
         public string? Action { get; set; }
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>

@@ -14,7 +14,7 @@ namespace FenteNia.Sdk.Models {
     /// GameFinished payload.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventGameFinishedData : IAdditionalDataHolder, IParsable {
+    public partial class EventGameFinishedData : IAdditionalDataHolder, IParsable {
         /// <summary>Court identifier.</summary>
         public string? CourtId { get; set; }
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>

@@ -14,7 +14,7 @@ namespace FenteNia.Sdk.Models {
     /// Payload for PlayerCourtChange.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventPlayerCourtChangeData : IAdditionalDataHolder, IParsable {
+    public partial class EventPlayerCourtChangeData : IAdditionalDataHolder, IParsable {
         /// <summary>Assigned, Removed.</summary>
         public string? ChangeType { get; set; }
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>

@@ -13,7 +13,7 @@ namespace FenteNia.Sdk.Models {
     /// PlayerGeneric payload.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class EventPlayerGenericData : IAdditionalDataHolder, IParsable {
+    public partial class EventPlayerGenericData : IAdditionalDataHolder, IParsable {
         /// <summary>Optional message.</summary>
         public string? Message { get; set; }
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>

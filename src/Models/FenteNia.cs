@@ -15,72 +15,8 @@ namespace FenteNia.Sdk.Models {
     /// Plain data holder for one match estimate. No rule ties its fields together, and each
     /// property stays null until a payload or caller sets it.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentMatchEstimate : IAdditionalDataHolder, IParsable 
+    public partial class TournamentMatchEstimate : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The matchId property</summary>
-        public string? MatchId { get; set; }
-        /// <summary>The startsInSeconds property</summary>
-        public int? StartsInSeconds { get; set; }
-        /// <summary>The tournamentId property</summary>
-        public string? TournamentId { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.TournamentMatchEstimate"/> and sets the default values.
-        /// </summary>
-        public TournamentMatchEstimate()
-        {
-            // The dictionary must exist before parsing, because the JSON parse node stores every
-            // key with no entry in GetFieldDeserializers here. Serialize also passes it to the
-            // writer without a null check, so keep it non-null if the property is reassigned.
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="global::FenteNia.Sdk.Models.TournamentMatchEstimate"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.TournamentMatchEstimate CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            // The node is only null-checked and no discriminator is read, so every payload becomes
-            // this exact type. A null node throws ArgumentNullException.
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.TournamentMatchEstimate();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            // Keys are the exact wire names, matched as written. Each lambda assigns into this
-            // instance, so a field missing from the payload leaves its property as it was. A new
-            // dictionary is built on every call, and a subclass can override this to add its own
-            // fields.
-            return new Dictionary<string, Action<IParseNode>> {
-                {"matchId", n => { MatchId = n.GetStringValue(); } },
-                {"startsInSeconds", n => { StartsInSeconds = n.GetIntValue(); } },
-                {"tournamentId", n => { TournamentId = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            // Checking first means a null writer throws before any field is written.
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            // The JSON writer skips null values, so a property left null is omitted from the
-            // output rather than written as null.
-            writer.WriteStringValue("matchId", MatchId);
-            writer.WriteIntValue("startsInSeconds", StartsInSeconds);
-            writer.WriteStringValue("tournamentId", TournamentId);
-            // Unknown fields go last, so the output holds the known fields in the order above,
-            // followed by whatever the payload carried that this model does not describe.
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 namespace FenteNia.Sdk.Models {
@@ -88,78 +24,10 @@ namespace FenteNia.Sdk.Models {
     /// Pairs two nested teams with a court and timing values. No rule here checks that HomeTeam and
     /// AwayTeam differ or that CourtId and CourtName belong together.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentMatchProposition : IAdditionalDataHolder, IParsable 
+    public partial class TournamentMatchProposition : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The awayTeam property</summary>
-        public TournamentTeam? AwayTeam { get; set; }
-        /// <summary>The courtId property</summary>
-        public string? CourtId { get; set; }
-        /// <summary>The courtName property</summary>
-        public string? CourtName { get; set; }
-        /// <summary>The homeTeam property</summary>
-        public TournamentTeam? HomeTeam { get; set; }
         /// <summary>The meeting property</summary>
         public int? Meeting { get; set; }
-        /// <summary>The startsInSeconds property</summary>
-        public int? StartsInSeconds { get; set; }
-        /// <summary>The tournamentId property</summary>
-        public string? TournamentId { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.TournamentMatchProposition"/> and sets the default values.
-        /// </summary>
-        public TournamentMatchProposition()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="global::FenteNia.Sdk.Models.TournamentMatchProposition"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.TournamentMatchProposition CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.TournamentMatchProposition();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            // Each team is parsed by TournamentTeam's own factory and field map, so unknown fields
-            // inside a team land in that team's AdditionalData, not in this one.
-            return new Dictionary<string, Action<IParseNode>> {
-                {"awayTeam", n => { AwayTeam = n.GetObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>(global::FenteNia.Sdk.Models.TournamentTeam.CreateFromDiscriminatorValue); } },
-                {"courtId", n => { CourtId = n.GetStringValue(); } },
-                {"courtName", n => { CourtName = n.GetStringValue(); } },
-                {"homeTeam", n => { HomeTeam = n.GetObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>(global::FenteNia.Sdk.Models.TournamentTeam.CreateFromDiscriminatorValue); } },
-                {"meeting", n => { Meeting = n.GetIntValue(); } },
-                {"startsInSeconds", n => { StartsInSeconds = n.GetIntValue(); } },
-                {"tournamentId", n => { TournamentId = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            // Teams are written as nested objects through their own Serialize, which also writes
-            // each team's AdditionalData. A null team is left out entirely.
-            writer.WriteObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>("awayTeam", AwayTeam);
-            writer.WriteStringValue("courtId", CourtId);
-            writer.WriteStringValue("courtName", CourtName);
-            writer.WriteObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>("homeTeam", HomeTeam);
-            writer.WriteIntValue("meeting", Meeting);
-            writer.WriteIntValue("startsInSeconds", StartsInSeconds);
-            writer.WriteStringValue("tournamentId", TournamentId);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 namespace FenteNia.Sdk.Models {
@@ -167,71 +35,8 @@ namespace FenteNia.Sdk.Models {
     /// Standings and TeamIds are separate lists. Nothing here ties one standing to each team id or
     /// checks that their counts or order match.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentPool : IAdditionalDataHolder, IParsable 
+    public partial class TournamentPool : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The isComplete property</summary>
-        public bool? IsComplete { get; set; }
-        /// <summary>The poolId property</summary>
-        public string? PoolId { get; set; }
-        /// <summary>The poolName property</summary>
-        public string? PoolName { get; set; }
-        /// <summary>The standings property</summary>
-        public List<global::FenteNia.Sdk.Models.TournamentStanding>? Standings { get; set; }
-        /// <summary>The teamIds property</summary>
-        public List<string>? TeamIds { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.TournamentPool"/> and sets the default values.
-        /// </summary>
-        public TournamentPool()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="global::FenteNia.Sdk.Models.TournamentPool"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.TournamentPool CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.TournamentPool();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            // The ?. before AsList keeps a missing or null collection as null, while an empty JSON
-            // array becomes an empty list, so callers must handle both.
-            return new Dictionary<string, Action<IParseNode>> {
-                {"isComplete", n => { IsComplete = n.GetBoolValue(); } },
-                {"poolId", n => { PoolId = n.GetStringValue(); } },
-                {"poolName", n => { PoolName = n.GetStringValue(); } },
-                {"standings", n => { Standings = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.TournamentStanding>(global::FenteNia.Sdk.Models.TournamentStanding.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"teamIds", n => { TeamIds = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteBoolValue("isComplete", IsComplete);
-            writer.WriteStringValue("poolId", PoolId);
-            writer.WriteStringValue("poolName", PoolName);
-            // A null list is left out of the output, whereas an empty list is written as an empty
-            // array. Sending no standings and sending zero standings therefore produce different
-            // payloads.
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.TournamentStanding>("standings", Standings);
-            writer.WriteCollectionOfPrimitiveValues<string>("teamIds", TeamIds);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 namespace FenteNia.Sdk.Models {
@@ -239,62 +44,8 @@ namespace FenteNia.Sdk.Models {
     /// Holds the score of a two-sided series. Nothing here checks that Team1Id and Team2Id differ
     /// or that the win counts are non-negative.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentSeriesScore : IAdditionalDataHolder, IParsable 
+    public partial class TournamentSeriesScore : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The team1Id property</summary>
-        public string? Team1Id { get; set; }
-        /// <summary>The team1Wins property</summary>
-        public int? Team1Wins { get; set; }
-        /// <summary>The team2Id property</summary>
-        public string? Team2Id { get; set; }
-        /// <summary>The team2Wins property</summary>
-        public int? Team2Wins { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.TournamentSeriesScore"/> and sets the default values.
-        /// </summary>
-        public TournamentSeriesScore()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="global::FenteNia.Sdk.Models.TournamentSeriesScore"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.TournamentSeriesScore CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.TournamentSeriesScore();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"team1Id", n => { Team1Id = n.GetStringValue(); } },
-                {"team1Wins", n => { Team1Wins = n.GetIntValue(); } },
-                {"team2Id", n => { Team2Id = n.GetStringValue(); } },
-                {"team2Wins", n => { Team2Wins = n.GetIntValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteStringValue("team1Id", Team1Id);
-            writer.WriteIntValue("team1Wins", Team1Wins);
-            writer.WriteStringValue("team2Id", Team2Id);
-            writer.WriteIntValue("team2Wins", Team2Wins);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 namespace FenteNia.Sdk.Models {

@@ -5,79 +5,8 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class PlayerBadgeSummary : IAdditionalDataHolder, IParsable 
+    public partial class PlayerBadgeSummary : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>badges</summary>
-        public List<string> Badges { get; set; }
-        /// <summary>currentDayGamesPlayed</summary>
-        public int? CurrentDayGamesPlayed { get; set; }
-        /// <summary>currentDayWins</summary>
-        public int? CurrentDayWins { get; set; }
-        /// <summary>currentDayWinStreak</summary>
-        public int? CurrentDayWinStreak { get; set; }
-        /// <summary>gameDaysAttended</summary>
-        public int? GameDaysAttended { get; set; }
-        /// <summary>longestWinStreak</summary>
-        public int? LongestWinStreak { get; set; }
-        /// <summary>totalGamesPlayed</summary>
-        public int? TotalGamesPlayed { get; set; }
-        /// <summary>totalWins</summary>
-        public int? TotalWins { get; set; }
-        /// <summary>
-        /// Instantiates a new playerBadgeSummary and sets the default values.
-        /// </summary>
-        public PlayerBadgeSummary()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="PlayerBadgeSummary"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static PlayerBadgeSummary CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new PlayerBadgeSummary();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-                { "badges", n => { Badges = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-                { "currentDayGamesPlayed", n => { CurrentDayGamesPlayed = n.GetIntValue(); } },
-                { "currentDayWinStreak", n => { CurrentDayWinStreak = n.GetIntValue(); } },
-                { "currentDayWins", n => { CurrentDayWins = n.GetIntValue(); } },
-                { "gameDaysAttended", n => { GameDaysAttended = n.GetIntValue(); } },
-                { "longestWinStreak", n => { LongestWinStreak = n.GetIntValue(); } },
-                { "totalGamesPlayed", n => { TotalGamesPlayed = n.GetIntValue(); } },
-                { "totalWins", n => { TotalWins = n.GetIntValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfPrimitiveValues<string>("badges", Badges);
-            writer.WriteIntValue("currentDayGamesPlayed", CurrentDayGamesPlayed);
-            writer.WriteIntValue("currentDayWins", CurrentDayWins);
-            writer.WriteIntValue("currentDayWinStreak", CurrentDayWinStreak);
-            writer.WriteIntValue("gameDaysAttended", GameDaysAttended);
-            writer.WriteIntValue("longestWinStreak", LongestWinStreak);
-            writer.WriteIntValue("totalGamesPlayed", TotalGamesPlayed);
-            writer.WriteIntValue("totalWins", TotalWins);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

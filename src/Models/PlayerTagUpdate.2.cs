@@ -4,55 +4,8 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class PlayerTagUpdate : IAdditionalDataHolder, IParsable 
+    public partial class PlayerTagUpdate : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>playerId</summary>
-        public string PlayerId { get; set; }
-        /// <summary>tags</summary>
-        public PlayerTagUpdate_tags Tags { get; set; }
-        /// <summary>
-        /// Instantiates a new playerTagUpdate and sets the default values.
-        /// </summary>
-        public PlayerTagUpdate()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="PlayerTagUpdate"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static PlayerTagUpdate CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new PlayerTagUpdate();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-                { "playerId", n => { PlayerId = n.GetStringValue(); } },
-                { "tags", n => { Tags = n.GetObjectValue<global::FenteNia.Sdk.Models.PlayerTagUpdate_tags>(global::FenteNia.Sdk.Models.PlayerTagUpdate_tags.CreateFromDiscriminatorValue); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteStringValue("playerId", PlayerId);
-            writer.WriteObjectValue<global::FenteNia.Sdk.Models.PlayerTagUpdate_tags>("tags", Tags);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

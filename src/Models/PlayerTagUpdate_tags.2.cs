@@ -5,47 +5,8 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class PlayerTagUpdate_tags : IAdditionalDataHolder, IParsable 
+    public partial class PlayerTagUpdate_tags : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>
-        /// Instantiates a new playerTagUpdate_tags and sets the default values.
-        /// </summary>
-        public PlayerTagUpdate_tags()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="PlayerTagUpdate_tags"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static PlayerTagUpdate_tags CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new PlayerTagUpdate_tags();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

@@ -5,59 +5,8 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class PoolSeed : IAdditionalDataHolder, IParsable 
+    public partial class PoolSeed : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>poolName</summary>
-        public string PoolName { get; set; }
-        /// <summary>rank</summary>
-        public int? Rank { get; set; }
-        /// <summary>seedId</summary>
-        public string SeedId { get; set; }
-        /// <summary>
-        /// Instantiates a new poolSeed and sets the default values.
-        /// </summary>
-        public PoolSeed()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="PoolSeed"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static PoolSeed CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new PoolSeed();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-                { "poolName", n => { PoolName = n.GetStringValue(); } },
-                { "rank", n => { Rank = n.GetIntValue(); } },
-                { "seedId", n => { SeedId = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteStringValue("poolName", PoolName);
-            writer.WriteIntValue("rank", Rank);
-            writer.WriteStringValue("seedId", SeedId);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

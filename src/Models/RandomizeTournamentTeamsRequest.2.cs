@@ -8,55 +8,8 @@ namespace FenteNia.Sdk.Models {
     /// <summary>
     /// Request body for randomizing tournament teams.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class RandomizeTournamentTeamsRequest : IAdditionalDataHolder, IParsable 
+    public partial class RandomizeTournamentTeamsRequest : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>playersPerTeam</summary>
-        public int? PlayersPerTeam { get; set; }
-        /// <summary>teamNames</summary>
-        public List<string> TeamNames { get; set; }
-        /// <summary>
-        /// Instantiates a new randomizeTournamentTeamsRequest and sets the default values.
-        /// </summary>
-        public RandomizeTournamentTeamsRequest()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="RandomizeTournamentTeamsRequest"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static RandomizeTournamentTeamsRequest CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new RandomizeTournamentTeamsRequest();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-                { "playersPerTeam", n => { PlayersPerTeam = n.GetIntValue(); } },
-                { "teamNames", n => { TeamNames = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteIntValue("playersPerTeam", PlayersPerTeam);
-            writer.WriteCollectionOfPrimitiveValues<string>("teamNames", TeamNames);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

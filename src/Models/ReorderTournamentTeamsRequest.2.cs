@@ -8,51 +8,8 @@ namespace FenteNia.Sdk.Models {
     /// <summary>
     /// Request body for manually reordering all teams in a pending tournament.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ReorderTournamentTeamsRequest : IAdditionalDataHolder, IParsable 
+    public partial class ReorderTournamentTeamsRequest : IAdditionalDataHolder, IParsable 
     {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>teamIds</summary>
-        public List<string> TeamIds { get; set; }
-        /// <summary>
-        /// Instantiates a new reorderTournamentTeamsRequest and sets the default values.
-        /// </summary>
-        public ReorderTournamentTeamsRequest()
-        {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <returns>A <see cref="ReorderTournamentTeamsRequest"/></returns>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static ReorderTournamentTeamsRequest CreateFromDiscriminatorValue(IParseNode parseNode)
-        {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new ReorderTournamentTeamsRequest();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
-        {
-            return new Dictionary<string, Action<IParseNode>>
-            {
-                { "teamIds", n => { TeamIds = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer)
-        {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfPrimitiveValues<string>("teamIds", TeamIds);
-            writer.WriteAdditionalData(AdditionalData);
-        }
     }
 }
 #pragma warning restore CS0618

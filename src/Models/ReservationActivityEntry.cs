@@ -10,7 +10,7 @@ namespace FenteNia.Sdk.Models {
     // times are plain longs that this model never converts.
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     #pragma warning disable CS1591
-    public class ReservationActivityEntry : IAdditionalDataHolder, IParsable 
+    public partial class ReservationActivityEntry : IAdditionalDataHolder, IParsable 
     #pragma warning restore CS1591
     {
         /// <summary>The action property</summary>

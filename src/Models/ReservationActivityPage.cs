@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models {
     // the order of the JSON array.
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     #pragma warning disable CS1591
-    public class ReservationActivityPage : IAdditionalDataHolder, IParsable 
+    public partial class ReservationActivityPage : IAdditionalDataHolder, IParsable 
     #pragma warning restore CS1591
     {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>

@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     #pragma warning disable CS1591
-    public class ReservationCourtInsight : IAdditionalDataHolder, IParsable 
+    public partial class ReservationCourtInsight : IAdditionalDataHolder, IParsable 
     #pragma warning restore CS1591
     {
         /// <summary>The bookable property</summary>

@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models {
     /// Hour.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ReservationHeatmapCell : IAdditionalDataHolder, IParsable {
+    public partial class ReservationHeatmapCell : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         public int? BookableMinutes { get; set; }

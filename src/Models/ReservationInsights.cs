@@ -10,7 +10,7 @@ namespace FenteNia.Sdk.Models {
     /// KPIs and four series.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ReservationInsights : IAdditionalDataHolder, IParsable {
+    public partial class ReservationInsights : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>

@@ -8,7 +8,7 @@ namespace FenteNia.Sdk.Models {
     /// are nullable and kept as received.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ReservationInsightsKpis : IAdditionalDataHolder, IParsable {
+    public partial class ReservationInsightsKpis : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         public double? BookableHours { get; set; }

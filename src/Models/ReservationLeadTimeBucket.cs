@@ -8,7 +8,7 @@ namespace FenteNia.Sdk.Models {
     /// count and share.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ReservationLeadTimeBucket : IAdditionalDataHolder, IParsable {
+    public partial class ReservationLeadTimeBucket : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         public int? Bookings { get; set; }

@@ -6,47 +6,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class Roster : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The players property</summary>
-        public List<global::FenteNia.Sdk.Models.Player>? Players { get; set; }
-        /// <summary>The rosterVersion property</summary>
-        public string? RosterVersion { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.Roster"/> and sets the default values.
-        /// </summary>
-        public Roster() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.Roster CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.Roster();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"players", n => { Players = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.Player>(global::FenteNia.Sdk.Models.Player.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"rosterVersion", n => { RosterVersion = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.Player>("players", Players);
-            writer.WriteStringValue("rosterVersion", RosterVersion);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class Roster : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

@@ -6,55 +6,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class ScoreTrackerData : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The team1PlayerIds property</summary>
-        public List<string>? Team1PlayerIds { get; set; }
-        /// <summary>The team1Score property</summary>
-        public int? Team1Score { get; set; }
-        /// <summary>The team2PlayerIds property</summary>
-        public List<string>? Team2PlayerIds { get; set; }
-        /// <summary>The team2Score property</summary>
-        public int? Team2Score { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.ScoreTrackerData"/> and sets the default values.
-        /// </summary>
-        public ScoreTrackerData() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.ScoreTrackerData CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.ScoreTrackerData();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"team1PlayerIds", n => { Team1PlayerIds = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-                {"team1Score", n => { Team1Score = n.GetIntValue(); } },
-                {"team2PlayerIds", n => { Team2PlayerIds = n.GetCollectionOfPrimitiveValues<string>()?.AsList(); } },
-                {"team2Score", n => { Team2Score = n.GetIntValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfPrimitiveValues<string>("team1PlayerIds", Team1PlayerIds);
-            writer.WriteIntValue("team1Score", Team1Score);
-            writer.WriteCollectionOfPrimitiveValues<string>("team2PlayerIds", Team2PlayerIds);
-            writer.WriteIntValue("team2Score", Team2Score);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class ScoreTrackerData : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

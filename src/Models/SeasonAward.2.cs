@@ -5,55 +5,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class SeasonAward : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The playerId property</summary>
-        public string? PlayerId { get; set; }
-        /// <summary>The playerName property</summary>
-        public string? PlayerName { get; set; }
-        /// <summary>The type property</summary>
-        public string? Type { get; set; }
-        /// <summary>The value property</summary>
-        public string? Value { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.SeasonAward"/> and sets the default values.
-        /// </summary>
-        public SeasonAward() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.SeasonAward CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.SeasonAward();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"playerId", n => { PlayerId = n.GetStringValue(); } },
-                {"playerName", n => { PlayerName = n.GetStringValue(); } },
-                {"type", n => { Type = n.GetStringValue(); } },
-                {"value", n => { Value = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteStringValue("playerId", PlayerId);
-            writer.WriteStringValue("playerName", PlayerName);
-            writer.WriteStringValue("type", Type);
-            writer.WriteStringValue("value", Value);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class SeasonAward : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

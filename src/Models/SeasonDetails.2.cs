@@ -6,51 +6,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class SeasonDetails : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The awards property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonAward>? Awards { get; set; }
-        /// <summary>The season property</summary>
-        public global::FenteNia.Sdk.Models.SeasonSummary? Season { get; set; }
-        /// <summary>The standings property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonStanding>? Standings { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.SeasonDetails"/> and sets the default values.
-        /// </summary>
-        public SeasonDetails() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.SeasonDetails CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.SeasonDetails();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"awards", n => { Awards = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonAward>(global::FenteNia.Sdk.Models.SeasonAward.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"season", n => { Season = n.GetObjectValue<global::FenteNia.Sdk.Models.SeasonSummary>(global::FenteNia.Sdk.Models.SeasonSummary.CreateFromDiscriminatorValue); } },
-                {"standings", n => { Standings = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonStanding>(global::FenteNia.Sdk.Models.SeasonStanding.CreateFromDiscriminatorValue)?.AsList(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonAward>("awards", Awards);
-            writer.WriteObjectValue<global::FenteNia.Sdk.Models.SeasonSummary>("season", Season);
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonStanding>("standings", Standings);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class SeasonDetails : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

@@ -5,67 +5,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class SeasonListItem : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The endDate property</summary>
-        public long? EndDate { get; set; }
-        /// <summary>The id property</summary>
-        public string? Id { get; set; }
-        /// <summary>The name property</summary>
-        public string? Name { get; set; }
-        /// <summary>The startDate property</summary>
-        public long? StartDate { get; set; }
-        /// <summary>The status property</summary>
-        public string? Status { get; set; }
-        /// <summary>The totalGames property</summary>
-        public int? TotalGames { get; set; }
-        /// <summary>The winnerName property</summary>
-        public string? WinnerName { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.SeasonListItem"/> and sets the default values.
-        /// </summary>
-        public SeasonListItem() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.SeasonListItem CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.SeasonListItem();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"endDate", n => { EndDate = n.GetLongValue(); } },
-                {"id", n => { Id = n.GetStringValue(); } },
-                {"name", n => { Name = n.GetStringValue(); } },
-                {"startDate", n => { StartDate = n.GetLongValue(); } },
-                {"status", n => { Status = n.GetStringValue(); } },
-                {"totalGames", n => { TotalGames = n.GetIntValue(); } },
-                {"winnerName", n => { WinnerName = n.GetStringValue(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteLongValue("endDate", EndDate);
-            writer.WriteStringValue("id", Id);
-            writer.WriteStringValue("name", Name);
-            writer.WriteLongValue("startDate", StartDate);
-            writer.WriteStringValue("status", Status);
-            writer.WriteIntValue("totalGames", TotalGames);
-            writer.WriteStringValue("winnerName", WinnerName);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class SeasonListItem : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

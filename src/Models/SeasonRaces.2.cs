@@ -6,59 +6,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
 namespace FenteNia.Sdk.Models {
-    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class SeasonRaces : IAdditionalDataHolder, IParsable {
-        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
-        public IDictionary<string, object> AdditionalData { get; set; }
-        /// <summary>The clutchPlayer property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonRaceEntry>? ClutchPlayer { get; set; }
-        /// <summary>The eloClimb property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonRaceEntry>? EloClimb { get; set; }
-        /// <summary>The hotStreak property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonRaceEntry>? HotStreak { get; set; }
-        /// <summary>The mostGamesPlayed property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonRaceEntry>? MostGamesPlayed { get; set; }
-        /// <summary>The mvp property</summary>
-        public List<global::FenteNia.Sdk.Models.SeasonRaceEntry>? Mvp { get; set; }
-        /// <summary>
-        /// Instantiates a new <see cref="global::FenteNia.Sdk.Models.SeasonRaces"/> and sets the default values.
-        /// </summary>
-        public SeasonRaces() {
-            AdditionalData = new Dictionary<string, object>();
-        }
-        /// <summary>
-        /// Creates a new instance of the appropriate class based on discriminator value
-        /// </summary>
-        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
-        public static global::FenteNia.Sdk.Models.SeasonRaces CreateFromDiscriminatorValue(IParseNode parseNode) {
-            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
-            return new global::FenteNia.Sdk.Models.SeasonRaces();
-        }
-        /// <summary>
-        /// The deserialization information for the current model
-        /// </summary>
-        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            return new Dictionary<string, Action<IParseNode>> {
-                {"clutchPlayer", n => { ClutchPlayer = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>(global::FenteNia.Sdk.Models.SeasonRaceEntry.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"eloClimb", n => { EloClimb = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>(global::FenteNia.Sdk.Models.SeasonRaceEntry.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"hotStreak", n => { HotStreak = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>(global::FenteNia.Sdk.Models.SeasonRaceEntry.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"mostGamesPlayed", n => { MostGamesPlayed = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>(global::FenteNia.Sdk.Models.SeasonRaceEntry.CreateFromDiscriminatorValue)?.AsList(); } },
-                {"mvp", n => { Mvp = n.GetCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>(global::FenteNia.Sdk.Models.SeasonRaceEntry.CreateFromDiscriminatorValue)?.AsList(); } },
-            };
-        }
-        /// <summary>
-        /// Serializes information the current object
-        /// </summary>
-        /// <param name="writer">Serialization writer to use to serialize this model</param>
-        public virtual void Serialize(ISerializationWriter writer) {
-            _ = writer ?? throw new ArgumentNullException(nameof(writer));
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>("clutchPlayer", ClutchPlayer);
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>("eloClimb", EloClimb);
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>("hotStreak", HotStreak);
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>("mostGamesPlayed", MostGamesPlayed);
-            writer.WriteCollectionOfObjectValues<global::FenteNia.Sdk.Models.SeasonRaceEntry>("mvp", Mvp);
-            writer.WriteAdditionalData(AdditionalData);
-        }
+    public partial class SeasonRaces : IAdditionalDataHolder, IParsable {
     }
 }
 #pragma warning restore CS0618

@@ -8,7 +8,7 @@ namespace FenteNia.Sdk.Models
     /// only ids and a relative offset, not a clock time.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentMatchEstimate : IAdditionalDataHolder, IParsable
+    public partial class TournamentMatchEstimate : IAdditionalDataHolder, IParsable
     {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }

@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models
     /// other.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentMatchProposition : IAdditionalDataHolder, IParsable
+    public partial class TournamentMatchProposition : IAdditionalDataHolder, IParsable
     {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
@@ -59,6 +59,7 @@ namespace FenteNia.Sdk.Models
                 {"awayTeam", n => { AwayTeam = n.GetObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>(global::FenteNia.Sdk.Models.TournamentTeam.CreateFromDiscriminatorValue); } },
                 {"courtId", n => { CourtId = n.GetStringValue(); } },
                 {"courtName", n => { CourtName = n.GetStringValue(); } },
+                {"meeting", n => { Meeting = n.GetIntValue(); } },
                 {"homeTeam", n => { HomeTeam = n.GetObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>(global::FenteNia.Sdk.Models.TournamentTeam.CreateFromDiscriminatorValue); } },
                 {"startsInSeconds", n => { StartsInSeconds = n.GetIntValue(); } },
                 {"tournamentId", n => { TournamentId = n.GetStringValue(); } },
@@ -77,6 +78,7 @@ namespace FenteNia.Sdk.Models
             writer.WriteStringValue("courtId", CourtId);
             writer.WriteStringValue("courtName", CourtName);
             writer.WriteObjectValue<global::FenteNia.Sdk.Models.TournamentTeam>("homeTeam", HomeTeam);
+            writer.WriteIntValue("meeting", Meeting);
             // StartsInSeconds is an int, so offsets above about 68 years would overflow; it is
             // written exactly as it was read, with no conversion.
             writer.WriteIntValue("startsInSeconds", StartsInSeconds);

@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models
     /// standings, and nothing here keeps the two consistent or in the same order.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentPool : IAdditionalDataHolder, IParsable
+    public partial class TournamentPool : IAdditionalDataHolder, IParsable
     {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }

@@ -9,7 +9,7 @@ namespace FenteNia.Sdk.Models
     /// be changed together.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class TournamentSeriesScore : IAdditionalDataHolder, IParsable
+    public partial class TournamentSeriesScore : IAdditionalDataHolder, IParsable
     {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
