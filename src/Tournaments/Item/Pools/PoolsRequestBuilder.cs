@@ -57,7 +57,7 @@ namespace FenteNia.Sdk.Tournaments.Item.Pools {
             // This repeats the null check from PutAsync because callers can build the request
             // directly without sending it.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            var requestInfo = new RequestInformation(Method.CONNECT, UrlTemplate, PathParameters);
+            var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             // Caller configuration is applied before the Accept header. TryAdd does not overwrite,
             // so an Accept header set by the caller wins over the default.
             requestInfo.Configure(requestConfiguration);
