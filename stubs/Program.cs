@@ -5,6 +5,8 @@ using System.Text.Json.Nodes;
 var seed = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json")))!.AsObject();
 var courts = seed["courts"]!.AsArray().Select(c => c!.AsObject()).ToList();
 var players = seed["players"]!.AsArray().Select(p => p!.AsObject()).ToList();
+var reservations = seed["reservations"]!.AsArray().Select(r => r!.AsObject()).ToList();
+var blocks = seed["blocks"]!.AsArray().Select(b => b!.AsObject()).ToList();
 var playDayConfig = seed["playDayConfig"]!.DeepClone();
 var games = new List<JsonObject>();
 var events = new List<JsonObject>();
@@ -35,6 +37,7 @@ JsonObject Page(string key, List<JsonObject> items, string? pageToken)
     if (start + PageSize < items.Count) page["nextPageToken"] = (start + PageSize).ToString();
     return page;
 }
+JsonObject Reservations() => new() { ["reservations"] = Array(reservations), ["blocks"] = Array(blocks) };
 JsonObject Settings() => new() { ["version"] = settingsVersion.ToString(), ["settingsVersion"] = settingsVersion.ToString(), ["playDayConfig"] = playDayConfig.DeepClone() };
 JsonObject? Season(string id) => seasons.FirstOrDefault(s => (string?)s["id"] == id);
 JsonObject? Current() => seasons.FirstOrDefault(s => (string?)s["status"] == "active");
@@ -104,7 +107,7 @@ app.MapGet("/gameDay", () => Results.Json(new JsonObject
         ["waitingPlayerIds"] = Array(players.Where(p => (string?)p["status"] == "Idle").Select(p => p["id"])),
     },
     ["games"] = Array(games), ["events"] = Array(events), ["eventsComplete"] = true,
-    ["reservations"] = new JsonObject { ["reservations"] = new JsonArray(), ["blocks"] = new JsonArray() },
+    ["reservations"] = Reservations(),
     ["settings"] = Settings(), ["tournaments"] = ActiveTournaments(),
 }));
 app.MapGet("/games", (string? pageToken) => Results.Json(Page("games", games, pageToken)));
@@ -131,7 +134,7 @@ app.MapPost("/games", async (HttpRequest request) =>
     return Results.Json(new JsonObject { ["court"] = court.DeepClone(), ["players"] = Array(chosen) });
 });
 app.MapGet("/players", () => Results.Json(Array(players)));
-app.MapGet("/reservations", () => Results.Json(new { reservations = System.Array.Empty<object>(), blocks = System.Array.Empty<object>() }));
+app.MapGet("/reservations", () => Results.Json(Reservations()));
 
 app.MapPost("/seasons", async (HttpRequest request) =>
 {
