@@ -16,7 +16,7 @@ namespace FenteNia.Sdk.Models {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
 #pragma warning disable CS1591
-    public partial class PlayerAlert : IAdditionalDataHolder, IParsable
+    public class PlayerAlert : IAdditionalDataHolder, IParsable
 #pragma warning restore CS1591
     {
         /// <summary>

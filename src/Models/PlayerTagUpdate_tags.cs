@@ -12,7 +12,7 @@ namespace FenteNia.Sdk.Models {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
 #pragma warning disable CS1591
-    public partial class PlayerTagUpdate_tags : IAdditionalDataHolder, IParsable
+    public class PlayerTagUpdate_tags : IAdditionalDataHolder, IParsable
 #pragma warning restore CS1591
     {
         /// <summary>

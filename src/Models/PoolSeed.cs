@@ -14,7 +14,7 @@ namespace FenteNia.Sdk.Models {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
 #pragma warning disable CS1591
-    public partial class PoolSeed : IAdditionalDataHolder, IParsable
+    public class PoolSeed : IAdditionalDataHolder, IParsable
 #pragma warning restore CS1591
     {
         /// <summary>

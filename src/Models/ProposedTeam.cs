@@ -13,7 +13,7 @@ namespace FenteNia.Sdk.Models {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
 #pragma warning disable CS1591
-    public partial class ProposedTeam : IAdditionalDataHolder, IParsable
+    public class ProposedTeam : IAdditionalDataHolder, IParsable
 #pragma warning restore CS1591
     {
         /// <summary>

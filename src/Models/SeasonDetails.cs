@@ -13,7 +13,7 @@ using Microsoft.Kiota.Abstractions.Serialization;
 
 namespace FenteNia.Sdk.Models {
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SeasonDetails : IAdditionalDataHolder, IParsable {
+    public class SeasonDetails : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>

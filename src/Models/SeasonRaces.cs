@@ -16,7 +16,7 @@ namespace FenteNia.Sdk.Models {
     /// The race leaders across each season award category.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SeasonRaces : IAdditionalDataHolder, IParsable {
+    public class SeasonRaces : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>Entries in the clutch-player race.</summary>

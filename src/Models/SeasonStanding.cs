@@ -17,7 +17,7 @@ namespace FenteNia.Sdk.Models {
     /// A row in a season leaderboard.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SeasonStanding : IAdditionalDataHolder, IParsable {
+    public class SeasonStanding : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>Longest consecutive-win streak in the season.</summary>

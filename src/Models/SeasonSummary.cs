@@ -15,7 +15,7 @@ namespace FenteNia.Sdk.Models {
     /// A season as shown in the Seasons list: window, status, and lightweight rollups.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SeasonSummary : IAdditionalDataHolder, IParsable {
+    public class SeasonSummary : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>Epoch ms.</summary>

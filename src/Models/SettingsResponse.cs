@@ -16,7 +16,7 @@ namespace FenteNia.Sdk.Models {
     /// League settings payload including optional embedded play-day configuration.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SettingsResponse : IAdditionalDataHolder, IParsable {
+    public class SettingsResponse : IAdditionalDataHolder, IParsable {
         /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
         public IDictionary<string, object> AdditionalData { get; set; }
         /// <summary>The playDayConfig property</summary>

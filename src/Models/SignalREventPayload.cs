@@ -18,7 +18,7 @@ namespace FenteNia.Sdk.Models {
     /// Payload of a live SignalR message: events, league state, alerts and related notifications.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public partial class SignalREventPayload : IAdditionalDataHolder, IParsable {
+    public class SignalREventPayload : IAdditionalDataHolder, IParsable {
         /// <summary>The actionId property</summary>
         public string ActionId { get; set; }
         /// <summary>The actionName property</summary>

@@ -1,9 +1,0 @@
-using Microsoft.Kiota.Abstractions.Serialization;
-using System;
-using System.Collections.Generic;
-using System.CodeDom.Compiler;
-using FenteNia.Sdk.Models;
-namespace FenteNia.Sdk.Models {
-    public partial class StartSeasonResponse : IAdditionalDataHolder, IParsable {
-    }
-}
